@@ -25,6 +25,10 @@ namespace Valbevo.XmlEditor.Tests
             "<XmlBaseTextCaption Name=\"Date\" Text=\"00/00\"/></SimpleMasks>" +
             "<CorrectTexts><XmlCorrectText Name=\"teh\" Text=\"the\"/>" +
             "<XmlCorrectText Name=\"adn\" Text=\"and\"/></CorrectTexts></Settings>";
+        const string MasksOnly =
+            "<Settings><SimpleMasks><XmlBaseTextCaption Name=\"Zip\" Text=\"00000\"/></SimpleMasks></Settings>";
+        const string TextsOnly =
+            "<Settings><CorrectTexts><XmlCorrectText Name=\"teh\" Text=\"the\"/></CorrectTexts></Settings>";
 
         readonly string mFolder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         readonly List<Form> mForms = new List<Form>();
@@ -121,6 +125,39 @@ namespace Valbevo.XmlEditor.Tests
             Assert.Equal(new[] { "the", "and" }, Column(form, "dataGridViewTexts", "columnTextText"));
             Assert.Equal(path + " loaded. 3 masks found.", Get<Label>(form, "labelStatusMasks").Text);
             Assert.Equal(path + " loaded. 2 texts found.", Get<Label>(form, "labelStatusText").Text);
+        }
+
+        [Fact]
+        public void StartWithoutArgumentLoadsDefaultFileIntoItsOwnHalf()
+        {
+            string beside = Path.Combine(Path.GetDirectoryName(typeof(formXmlEditor).Assembly.Location), "default.xml");
+            try
+            {
+                File.WriteAllText(beside, MasksOnly);
+                formXmlEditor masks = Open();
+                Assert.Equal(new[] { "Zip" }, Column(masks, "dataGridViewMasks", "columnMaskName"));
+                Assert.True(Get<Label>(masks, "labelNoDefaultTexts").Visible);
+
+                File.WriteAllText(beside, TextsOnly);
+                formXmlEditor texts = Open();
+                Assert.Equal(beside + " loaded. 1 text found.", Get<Label>(texts, "labelStatusText").Text);
+                Assert.False(Get<Label>(texts, "labelNoDefaultTexts").Visible);
+                Assert.Equal("No file loaded.", Get<Label>(texts, "labelStatusMasks").Text);
+                Assert.True(Get<Label>(texts, "labelNoDefaultMasks").Visible);
+            }
+            finally
+            {
+                File.Delete(beside);
+            }
+        }
+
+        [Fact]
+        public void StartWithOneSectionFileLeavesOtherHalfUnloaded()
+        {
+            formXmlEditor form = Open(Write("masks.xml", MasksOnly));
+
+            Assert.Equal(new[] { "Zip" }, Column(form, "dataGridViewMasks", "columnMaskName"));
+            Assert.Equal("No file loaded.", Get<Label>(form, "labelStatusText").Text);
         }
 
         #endregion

@@ -17,9 +17,8 @@ namespace Valbevo.XmlEditor.Managers
         #region Load-methods
 
         /// <summary>
-        /// Returns null when the SimpleMasks section is missing and showErr is true, or when
-        /// loading throws before the collection is created; a missing section with showErr false
-        /// gives an empty collection.
+        /// Returns null when the SimpleMasks section is missing, or when loading throws before the
+        /// collection is created; showErr only decides whether a message is raised.
         /// </summary>
         public static XmlMaskCollection LoadMaskCollection(string filePath, bool showErr)
         {
@@ -72,8 +71,8 @@ namespace Valbevo.XmlEditor.Managers
                                 "{0} has an invalid XML structure.", Path.GetFileName(filePath))
                         );
                         OnMessageFromManager(xmlEventArgs);
-                        return null;
                     }
+                    return null;
                 }
             }
             catch (Exception ex)
@@ -131,8 +130,7 @@ namespace Valbevo.XmlEditor.Managers
                 //get all elements with correct texts
 
                 List<XElement> xCorrectTextCollection = configDoc.Descendants("CorrectTexts").ToList();
-                // With showErr false a file lacking the section quietly yields an empty
-                // collection.
+                // A file lacking the section yields null; with showErr false, quietly.
                 if (xCorrectTextCollection.Count > 0)
                 {
                     List<XElement> xCorrectTexts =
@@ -159,8 +157,8 @@ namespace Valbevo.XmlEditor.Managers
                             string.Format("{0} has an invalid XML structure.", Path.GetFileName(filePath))
                         );
                         OnMessageFromManager(xmlEventArgs);
-                        return null;
                     }
+                    return null;
                 }
             }
             catch (Exception ex)
