@@ -85,9 +85,7 @@ namespace Valbevo.XmlEditor.Managers
                                 ex.GetType() == typeof(XmlException) ?
                                 string.Format
                                 (
-                                    string.Format
-                                    (
-                                        "{0} has an invalid file format.", Path.GetFileName(filePath)), new object[]{}
+                                    "{0} has an invalid file format.", Path.GetFileName(filePath)
                                 )
                                : ex.Message;
 
@@ -167,10 +165,7 @@ namespace Valbevo.XmlEditor.Managers
                 {
                     string errMsg =
                                 ex.GetType() == typeof(XmlException) ?
-                                string.Format
-                                (
-                                    string.Format("{0} has an invalid file format.", Path.GetFileName(filePath)), new object[]{}
-                                )
+                                string.Format("{0} has an invalid file format.", Path.GetFileName(filePath))
                                 : ex.Message;
 
                     XMLEventArgs xmlEventArgs =
