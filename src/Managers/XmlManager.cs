@@ -29,7 +29,7 @@ namespace Valbevo.XmlEditor.Managers
 
             try
             {
-                XDocument configDoc = new XDocument();
+                XDocument configDoc;
                 // The second argument lets the reader detect the encoding from a byte order mark.
                 using (StreamReader streamReader =
                     new StreamReader(filePath, true))
@@ -52,8 +52,8 @@ namespace Valbevo.XmlEditor.Managers
                         {
                             // An entry without a Name or Text attribute throws here, so the whole
                             // load fails and goes to the catch block.
-                            xmlName = xMask.Attribute("Name").Value.ToString();
-                            xmlText = xMask.Attribute("Text").Value.ToString();
+                            xmlName = xMask.Attribute("Name").Value;
+                            xmlText = xMask.Attribute("Text").Value;
 
                             maskCollection.SimpleMasks.Add(new SimpleMask(xmlName, xmlText));
                         }
@@ -115,7 +115,7 @@ namespace Valbevo.XmlEditor.Managers
 
                 #region Begin loading the xml file
 
-                XDocument configDoc = new XDocument();
+                XDocument configDoc;
                 using (StreamReader streamReader =
                     new StreamReader(filePath, true))
                 {
@@ -138,8 +138,8 @@ namespace Valbevo.XmlEditor.Managers
                     {
                         foreach (XElement xCorrectText in xCorrectTexts)
                         {
-                            xmlName = xCorrectText.Attribute("Name").Value.ToString();
-                            xmlText = xCorrectText.Attribute("Text").Value.ToString();
+                            xmlName = xCorrectText.Attribute("Name").Value;
+                            xmlText = xCorrectText.Attribute("Text").Value;
 
                             correctTextCollection.CorrectTexts.Add(new CorrectText(xmlName, xmlText));
                         }
@@ -189,12 +189,9 @@ namespace Valbevo.XmlEditor.Managers
         {
             bool success = false;
 
-            string xmlName = string.Empty;
-            string xmlText = string.Empty;
-
             try
             {
-                XDocument configDoc = new XDocument();
+                XDocument configDoc;
                 using (StreamReader streamReader =
                     new StreamReader(filePath, true))
                 {
@@ -243,12 +240,9 @@ namespace Valbevo.XmlEditor.Managers
         {
             bool success = false;
 
-            string xmlName = string.Empty;
-            string xmlText = string.Empty;
-
             try
             {
-                XDocument configDoc = new XDocument();
+                XDocument configDoc;
                 using (StreamReader streamReader =
                     new StreamReader(filePath, true))
                 {
