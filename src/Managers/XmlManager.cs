@@ -198,29 +198,27 @@ namespace Valbevo.XmlEditor.Managers
                     configDoc = XDocument.Load(streamReader);
                 }
 
+                List<XElement> xMaskCollection = configDoc.Descendants("SimpleMasks").ToList();
+                if (xMaskCollection.Count > 0)
                 {
-                    List<XElement> xMaskCollection = configDoc.Descendants("SimpleMasks").ToList();
-                    if (xMaskCollection.Count > 0)
+                    List<XElement> xMasks =
+                        xMaskCollection[0].Descendants("XmlBaseTextCaption").ToList();
+
+                    if (xMasks.Count > 0)
                     {
-                        List<XElement> xMasks =
-                            xMaskCollection[0].Descendants("XmlBaseTextCaption").ToList();
-
-                        if (xMasks.Count > 0)
+                        for (int i = 0; i < xMasks.Count; i++)
                         {
-                            for (int i = 0; i < xMasks.Count; i++)
-                            {
-                                // Entry i takes item i of the collection; with 3 entries in the
-                                // file and 2 in the collection, index 2 throws and nothing is
-                                // saved.
-                                xMasks[i].Attribute("Name").Value = collection.SimpleMasks[i].Name;
-                                xMasks[i].Attribute("Text").Value = collection.SimpleMasks[i].Text;
-                            }
-
-                            // The file is written only when at least one entry exists; otherwise
-                            // success stays false and no message is raised.
-                            configDoc.Save(filePath);
-                            success = true;
+                            // Entry i takes item i of the collection; with 3 entries in the
+                            // file and 2 in the collection, index 2 throws and nothing is
+                            // saved.
+                            xMasks[i].Attribute("Name").Value = collection.SimpleMasks[i].Name;
+                            xMasks[i].Attribute("Text").Value = collection.SimpleMasks[i].Text;
                         }
+
+                        // The file is written only when at least one entry exists; otherwise
+                        // success stays false and no message is raised.
+                        configDoc.Save(filePath);
+                        success = true;
                     }
                 }
             }
@@ -249,25 +247,23 @@ namespace Valbevo.XmlEditor.Managers
                     configDoc = XDocument.Load(streamReader);
                 }
 
+                List<XElement> xCorrectTextCollection = configDoc.Descendants("CorrectTexts").ToList();
+                if (xCorrectTextCollection.Count > 0)
                 {
-                    List<XElement> xCorrectTextCollection = configDoc.Descendants("CorrectTexts").ToList();
-                    if (xCorrectTextCollection.Count > 0)
+                    List<XElement> xCorrectTexts = xCorrectTextCollection[0].Descendants("XmlCorrectText").ToList();
+
+                    if (xCorrectTexts.Count > 0)
                     {
-                        List<XElement> xCorrectTexts = xCorrectTextCollection[0].Descendants("XmlCorrectText").ToList();
-
-                        if (xCorrectTexts.Count > 0)
+                        // The file's entry count drives the loop, so the collection must hold
+                        // at least that many items; extra items are ignored.
+                        for (int i = 0; i < xCorrectTexts.Count; i++)
                         {
-                            // The file's entry count drives the loop, so the collection must hold
-                            // at least that many items; extra items are ignored.
-                            for (int i = 0; i < xCorrectTexts.Count; i++)
-                            {
-                                xCorrectTexts[i].Attribute("Name").Value = collection.CorrectTexts[i].Name;
-                                xCorrectTexts[i].Attribute("Text").Value = collection.CorrectTexts[i].Text;
-                            }
-
-                            configDoc.Save(filePath);
-                            success = true;
+                            xCorrectTexts[i].Attribute("Name").Value = collection.CorrectTexts[i].Name;
+                            xCorrectTexts[i].Attribute("Text").Value = collection.CorrectTexts[i].Text;
                         }
+
+                        configDoc.Save(filePath);
+                        success = true;
                     }
                 }
             }
