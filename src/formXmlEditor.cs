@@ -235,7 +235,7 @@ namespace Valbevo.XmlEditor
             mOriginalMaskCollection = XmlManager.LoadMaskCollection(filePath, false);
             // An empty path marks "nothing loaded". Save and Reset rely on this.
             mLoadedFilePathMasks = (mOriginalMaskCollection != null) ? filePath : string.Empty;
-            textBoxXMLPathMasks.Text = (mLoadedFilePathMasks);
+            textBoxXMLPathMasks.Text = mLoadedFilePathMasks;
             // Example: a file holding 3 masks shows "<path> loaded. 3 masks found." and a file
             // holding 1 shows "1 mask found."
             labelStatusMasks.Text = (mOriginalMaskCollection != null) ? string.Format("{0} loaded. {1} {2} found.",
@@ -257,7 +257,7 @@ namespace Valbevo.XmlEditor
         {
             mOriginalTextCollection = XmlManager.LoadTextCollection(filePath, false);
             mLoadedFilePathTexts = (mOriginalTextCollection != null) ? filePath : string.Empty;
-            textBoxXMLPathTexts.Text = (mLoadedFilePathTexts);
+            textBoxXMLPathTexts.Text = mLoadedFilePathTexts;
             labelStatusText.Text = (mOriginalTextCollection != null) ? string.Format("{0} loaded. {1} {2} found.",
                                         mLoadedFilePathTexts,
                                         mOriginalTextCollection.CorrectTexts.Count,
@@ -278,7 +278,7 @@ namespace Valbevo.XmlEditor
             // Attempt to load the xml given and reflect the status to the UI
             mOriginalMaskCollection = XmlManager.LoadMaskCollection(filePath, false);
             mLoadedFilePathMasks = (mOriginalMaskCollection != null) ? filePath : string.Empty;
-            textBoxXMLPathMasks.Text = (mLoadedFilePathMasks);
+            textBoxXMLPathMasks.Text = mLoadedFilePathMasks;
             labelStatusMasks.Text = (mOriginalMaskCollection != null) ? string.Format("{0} loaded. {1} {2} found.",
                                         mLoadedFilePathMasks,
                                         mOriginalMaskCollection.SimpleMasks.Count,
@@ -296,7 +296,7 @@ namespace Valbevo.XmlEditor
             // Attempt to load the xml given and reflect the status to the UI
             mOriginalTextCollection = XmlManager.LoadTextCollection(filePath, false);
             mLoadedFilePathTexts = (mOriginalTextCollection != null) ? filePath : string.Empty;
-            textBoxXMLPathTexts.Text = (mLoadedFilePathTexts);
+            textBoxXMLPathTexts.Text = mLoadedFilePathTexts;
             labelStatusText.Text = (mOriginalTextCollection != null) ? string.Format("{0} loaded. {1} {2} found.",
                                         mLoadedFilePathTexts,
                                         mOriginalTextCollection.CorrectTexts.Count,
